@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.WSA;
 
 /// <summary>
 /// Shows the fixed hidden digits 4, 3, 2, 1 in the four Text components found on C1 to C4.

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Asks a web page for data and shows the first comma-separated field in ctxt1.
@@ -33,9 +32,9 @@ public class UITextChange : MonoBehaviour
         yield return www;
         if (!string.IsNullOrEmpty(www.error))
         {
-            // The error text is built into UITEST but never shown, so on failure ctxt1 keeps its
-            // old text.
+            // On failure ctxt1 shows the error text.
             UITEST += "錯誤,無法連線至網路!";
+            ctxt1.text = UITEST;
         }
         else
         {

@@ -1,0 +1,36 @@
+using System;
+using Xunit;
+
+// The scripts played on the example's board, as the engine sends them Start, Update and ClickTest.
+public class BoardJobs
+{
+    [Theory]
+    [InlineData(typeof(GuessNum))]
+    [InlineData(typeof(ButtonClick))]
+    public void ShowsTheFixedHiddenDigits(Type script)
+    {
+        var board = new Board();
+        board.Play(script);
+        Assert.Equal("4 3 2 1  Msg: ", board.Show());
+    }
+
+    [Fact]
+    public void EchoesTheEntriesIntoMsg()
+    {
+        var board = new Board();
+        var host = board.Play(typeof(InputText));
+        board.Enter("1 3");
+        host.SendMessage("Update");
+        Assert.Equal("4 3 2 1  Msg: 1 3", board.Show());
+    }
+
+    [Fact]
+    public void ScoresAGuess()
+    {
+        var board = new Board();
+        var host = board.Play(typeof(BtnEvent1));
+        board.Enter("4123");
+        host.SendMessage("ClickTest");
+        Assert.Equal("4 3 2 1  Msg: 2A2B", board.Show());
+    }
+}
