@@ -37,30 +37,30 @@ public class BtnEvent1 : MonoBehaviour
     {
         int m = 0, n = 0;
         Debug.Log("ClickTest");
-        // Same position counts toward A; every other position counts toward B. Duplicate digits in
-        // the entry can each add to B, so a guess of 4444 against 4321 scores 1A3B.
+        // Each hidden digit counts once: toward A when the entry in its place matches it, else
+        // toward B when another entry does, so a guess of 4444 against 4321 scores 1A0B.
         if (utxt1.text == ctxt1.text) m++;
-        if (utxt1.text == ctxt2.text) n++;
-        if (utxt1.text == ctxt3.text) n++;
-        if (utxt1.text == ctxt4.text) n++;
+        else if (utxt2.text == ctxt1.text) n++;
+        else if (utxt3.text == ctxt1.text) n++;
+        else if (utxt4.text == ctxt1.text) n++;
 
-        if (utxt2.text == ctxt1.text) n++;
         if (utxt2.text == ctxt2.text) m++;
-        if (utxt2.text == ctxt3.text) n++;
-        if (utxt2.text == ctxt4.text) n++;
+        else if (utxt1.text == ctxt2.text) n++;
+        else if (utxt3.text == ctxt2.text) n++;
+        else if (utxt4.text == ctxt2.text) n++;
 
-        if (utxt3.text == ctxt1.text) n++;
-        if (utxt3.text == ctxt2.text) n++;
         if (utxt3.text == ctxt3.text) m++;
-        if (utxt3.text == ctxt4.text) n++;
+        else if (utxt1.text == ctxt3.text) n++;
+        else if (utxt2.text == ctxt3.text) n++;
+        else if (utxt4.text == ctxt3.text) n++;
 
-        if (utxt4.text == ctxt1.text) n++;
-        if (utxt4.text == ctxt2.text) n++;
-        if (utxt4.text == ctxt3.text) n++;
         if (utxt4.text == ctxt4.text) m++;
+        else if (utxt1.text == ctxt4.text) n++;
+        else if (utxt2.text == ctxt4.text) n++;
+        else if (utxt3.text == ctxt4.text) n++;
 
-        // The totals never exceed 4 A plus 12 B; empty entries match nothing unless a hidden text
-        // is also empty.
+        // A plus B never exceeds 4; empty entries match nothing unless a hidden text is also
+        // empty.
         msg.text = m.ToString() + "A" + n.ToString() + "B";
     }
 }

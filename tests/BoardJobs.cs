@@ -24,13 +24,15 @@ public class BoardJobs
         Assert.Equal("4 3 2 1  Msg: 1 3", board.Show());
     }
 
-    [Fact]
-    public void ScoresAGuess()
+    [Theory]
+    [InlineData("4123", "2A2B")]
+    [InlineData("4433", "1A1B")]
+    public void ScoresAGuess(string guess, string score)
     {
         var board = new Board();
         var host = board.Play(typeof(BtnEvent1));
-        board.Enter("4123");
+        board.Enter(guess);
         host.SendMessage("ClickTest");
-        Assert.Equal("4 3 2 1  Msg: 2A2B", board.Show());
+        Assert.Equal("4 3 2 1  Msg: " + score, board.Show());
     }
 }
