@@ -26,15 +26,12 @@ public class UITextChange : MonoBehaviour
     
     IEnumerator turn()
     {
-        string UITEST = "";
-
         WWW www = new WWW("http://guessgame.example/TestArea/ResponseData.aspx?GNID=30");
         yield return www;
         if (!string.IsNullOrEmpty(www.error))
         {
             // On failure ctxt1 shows the error text.
-            UITEST += "錯誤,無法連線至網路!";
-            ctxt1.text = UITEST;
+            ctxt1.text = "錯誤,無法連線至網路!";
         }
         else
         {
